@@ -679,7 +679,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             this.tableLayoutPanel_header.ColumnCount = 2;
             this.tableLayoutPanel_header.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 200F));
             this.tableLayoutPanel_header.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 706F));
-            this.tableLayoutPanel_header.Controls.Add(this.label_programm, 0, 0);
+            this.tableLayoutPanel_header.Controls.Add(this.label_programm, 1, 0);
             this.tableLayoutPanel_header.Controls.Add(this.label_geraet, 0, 0);
             this.tableLayoutPanel_header.Location = new System.Drawing.Point(260, 50);
             this.tableLayoutPanel_header.Name = "tableLayoutPanel_header";

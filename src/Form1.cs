@@ -125,6 +125,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                     for (int i = 0; i < array_einlesen.Length; i++) array_einlesen[i] = 0;
                     for (int i = 0; i < typ_array.Length; i++) typ_array[i] = 0;
                     GlobalRef.filter_sense_vorhanden = false;
+                    GlobalRef.vorschau = false;
 
                     // The leading CR ends any partial line still waiting in the device's input
                     // before "typx?" is sent.
@@ -207,7 +208,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                             if (hilfsstring.StartsWith("LNG 350W 33V 11-15A") == true) typ_array[3] = 4;
                             if (hilfsstring.StartsWith("LNG 350W 45V 8-12A") == true) typ_array[3] = 5;
                             if (hilfsstring.StartsWith("LNG 350W 60V 6-10A") == true) typ_array[3] = 6;
-                            if (hilfsstring.StartsWith("LNG 350W 90V 5-6A") == true) typ_array[3] = 7;
+                            if (hilfsstring.StartsWith("LNG 350W 90V 4-6A") == true) typ_array[3] = 7;
                             if (hilfsstring.Contains(" C ") == true) typ_array[4] = 1;
                             if (hilfsstring.Contains(" D ") == true) typ_array[4] = 2;
                             if (hilfsstring.Contains(" DA ") == true) typ_array[4] = 3;
@@ -242,10 +243,9 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                             if (hilfsstring.Contains(" U") == true) typ_array[5] = 1;
                             if (hilfsstring.Contains(" A") == true) typ_array[5] = 2;
                             if (hilfsstring.Contains(" UA") == true) typ_array[5] = 3;
-                            // Cuts up to one character past the first " L ", so the " L " test
-                            // below only matches a second occurrence. Without " L ", ind is -1 + 2
-                            // = 1 and only the first character is removed.
-                            int ind = hilfsstring.IndexOf(" L ") + 2;
+                            // Cuts off everything up to the first "A ", as for LNG, so that the
+                            // " L " test sees only the text after the current-range field.
+                            int ind = hilfsstring.IndexOf("A ") + 2;
                             hilfsstring = hilfsstring.Remove(0, ind);
                             if (hilfsstring.Contains(" L ") == true) typ_array[6] = 1;
                         }
@@ -272,6 +272,8 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         //---------------------------------------------------------------------
         private void Timer1_Tick(object sender, EventArgs e)
         {
+            // Mono never raises DataReceived, so the tick hands the arrived bytes to the handler.
+            if (Type.GetType("Mono.Runtime") != null && serialPort1.BytesToRead > 0) SerialPort1_DataReceived(serialPort1, null);
             timer1_zaehler++;
             progressBar1.Increment(1);
             // While typ_ok is set but version_ok is not, this whole block runs again on every
@@ -328,7 +330,6 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                         GlobalRef.maxu = 22;
                         GlobalRef.maxid = 24;
                         GlobalRef.maxis = 16;
-                        GlobalRef.teiler_id_is = 10000;
                         GlobalRef.maxp = 528;
                     }
                     if (typ_array[3] == 4)      //LNG 350W 33V 11-15A
@@ -353,8 +354,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                         GlobalRef.maxp = 600;
 
                     }
-                    // Code 7 is set from "LNG 350W 90V 5-6A" in the parser. The limits used here
-                    // are 6 A and 4 A.
+                    // Code 7 is set from "LNG 350W 90V 4-6A" in the parser.
                     if (typ_array[3] == 7)      //LNG 350W 90V 4-6A
                     {
                         GlobalRef.maxu = 90;
@@ -374,6 +374,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                     // usb decides in Timer2_Tick whether "suf 0" is sent.
                     if (typ_array[5] == 1 || typ_array[5] == 3) usb = true;
                     else usb = false;
+                    serialPort1.Write("version?\r");    //-> Com
                 }
                 //für SNG --------------------------------------------
                 if (typ_array[0] == 83 && typ_array[1] == 78 && typ_array[2] == 71)
@@ -441,8 +442,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                     if (typ_array[5] == 1 || typ_array[5] == 3) usb = true;
                     else usb = false;
 
-                    // SNG still needs a Version line before version_ok becomes true. LNG never
-                    // sends this query, so it relies on a Version line arriving unasked.
+                    // SNG still needs a Version line before version_ok becomes true, as LNG does.
                     serialPort1.Write("version?\r");    //-> Com
                 }
                 //für NG --------------------------------------------

@@ -11,6 +11,8 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         {
             try
             {
+                // Mono never raises DataReceived, so the tick hands the arrived bytes to the handler.
+                if (Type.GetType("Mono.Runtime") != null && serialPort1.BytesToRead > 0) SerialPort1_DataReceived(serialPort1, null);
                 // Communication errors are counted elsewhere. Once five have accumulated, polling
                 // stops and the form closes.
                 if (fehler_kommunikation >= 5)

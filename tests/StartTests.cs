@@ -16,6 +16,8 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x.Tests
                 Assert.Equal("115200", Ui.Find<ComboBox>(form1, "comboBox_baudrate").Text);
                 var ports = Ui.Find<ComboBox>(form1, "comboBox_comport").Items.Cast<string>();
                 Assert.Equal(SerialPort.GetPortNames().OrderBy(p => p), ports.OrderBy(p => p));
+                var header = Ui.Find<TableLayoutPanel>(form1, "tableLayoutPanel_header");
+                Assert.Equal(0, header.GetPositionFromControl(Ui.Find<Label>(form1, "label_geraet")).Column);
 
                 Ui.Find<RadioButton>(form1, "radioButton_english").PerformClick();
                 Assert.True(GlobalRef.english);
