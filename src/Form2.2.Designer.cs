@@ -771,7 +771,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             this.button_pver_plus1.TabIndex = 9;
             this.button_pver_plus1.Text = "+";
             this.button_pver_plus1.UseVisualStyleBackColor = true;
-            this.button_pver_plus1.Click += new System.EventHandler(this.Button_pver_minus1_Click);
+            this.button_pver_plus1.Click += new System.EventHandler(this.Button_pver_plus1_Click);
             // 
             // button_pver_minus1000
             // 
@@ -823,7 +823,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             this.button_pver_plus100.TabIndex = 4;
             this.button_pver_plus100.Text = "+";
             this.button_pver_plus100.UseVisualStyleBackColor = true;
-            this.button_pver_plus100.Click += new System.EventHandler(this.Button_pver_minus100_Click);
+            this.button_pver_plus100.Click += new System.EventHandler(this.Button_pver_plus100_Click);
             this.button_pver_plus1000.FlatAppearance.BorderColor = System.Drawing.Color.DimGray;
             this.button_pver_plus1000.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.button_pver_plus1000.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -833,7 +833,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             this.button_pver_plus1000.TabIndex = 5;
             this.button_pver_plus1000.Text = "+";
             this.button_pver_plus1000.UseVisualStyleBackColor = true;
-            this.button_pver_plus1000.Click += new System.EventHandler(this.Button_pver_minus1000_Click);
+            this.button_pver_plus1000.Click += new System.EventHandler(this.Button_pver_plus1000_Click);
             // 
             // numericUpDown_pver
             // 
@@ -861,7 +861,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             this.button_pver_plus10.TabIndex = 3;
             this.button_pver_plus10.Text = "+";
             this.button_pver_plus10.UseVisualStyleBackColor = true;
-            this.button_pver_plus10.Click += new System.EventHandler(this.Button_pver_minus10_Click);
+            this.button_pver_plus10.Click += new System.EventHandler(this.Button_pver_plus10_Click);
             this.label_pver.AutoSize = true;
             this.label_pver.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label_pver.Location = new System.Drawing.Point(154, 54);

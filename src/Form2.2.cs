@@ -179,10 +179,10 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             // preset values and the texts of buttons 4 and 5 keep whatever they held before.
             if (GlobalRef.maxu == 20)
             {
-                wert_u_button4 = 19;
-                wert_u_button5 = 20;
-                wert_um_button4 = 19;
-                wert_um_button5 = 20;
+                wert_u_button4 = 19000;
+                wert_u_button5 = 20000;
+                wert_um_button4 = 19000;
+                wert_um_button5 = 20000;
                 button_u_4.Text = "19V";
                 button_u_5.Text = "20V";
                 button_um_4.Text = "19V";
@@ -190,10 +190,10 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             }
             if (GlobalRef.maxu == 22)
             {
-                wert_u_button4 = 21;
-                wert_u_button5 = 22;
-                wert_um_button4 = 21;
-                wert_um_button5 = 22;
+                wert_u_button4 = 21000;
+                wert_u_button5 = 22000;
+                wert_um_button4 = 21000;
+                wert_um_button5 = 22000;
                 button_u_4.Text = "21V";
                 button_u_5.Text = "22V";
                 button_um_4.Text = "21V";
@@ -201,7 +201,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             }
             if (GlobalRef.maxu == 32)
             {
-                // Here a preset is stored as 1000 times the volts on its button text. For example,
+                // A preset is stored as 1000 times the volts on its button text. For example,
                 // 31000 is labelled "31V".
                 wert_u_button4 = 31000;
                 wert_u_button5 = 32000;
@@ -682,7 +682,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                 wert_p_button4 = 40000;
                 button_p_1.Text = "40W";
                 button_p_2.Text = "400W";
-                button_p_3.Text = "1,2kW";
+                button_p_3.Text = "1kW";
                 button_p_4.Text = "4kW";
             }
             if (GlobalRef.maxp == 4800)
@@ -913,6 +913,8 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                 panel_p.Visible = true;
                 panel_abgleich_p.Visible = true;
                 p_abfragen = true;
+                pof_abfragen = true;
+                pver_abfragen = true;
             }
             // Analog power needs both features. Neither the analog option alone nor the power
             // option alone shows paf or polls its offset/gain.

@@ -20,9 +20,10 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                     timer1.Enabled = false;
                     if (!GlobalRef.english) MessageBox.Show("Zuviele Fehler. Programm wird beendet.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     else MessageBox.Show("Too many faults. Software will be closed.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    // Close() does not return from this handler. The queue or poll step below
-                    // still runs once on this tick.
+                    // Close() raises FormClosing, which closes the port, so nothing more is sent
+                    // on this tick.
                     Close();
+                    return;
                 }
                 // Queued commands always take priority over polling. The polling cycle and the
                 // "saved" message therefore only resume once the whole queue has been written.

@@ -33,7 +33,26 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x.Tests
         /// <summary>The commands received so far.</summary>
         public string[] Log { get { lock (log) return log.Skip(1).ToArray(); } }
 
-        public void WaitFor(string command) => Ui.Until(() => Log.Contains(command), "command " + command);
+        public void WaitFor(string command, int from = 0) => Ui.Until(() => Log.Skip(from).Contains(command), "command " + command);
+
+        /// <summary>Whether the commands follow each other in the log from position from on.</summary>
+        public bool Sent(int from, params string[] commands)
+        {
+            var log = Log;
+            return Enumerable.Range(from, Math.Max(0, log.Length - from - commands.Length + 1))
+                .Any(i => commands.SequenceEqual(log.Skip(i).Take(commands.Length)));
+        }
+
+        /// <summary>Runs the action in Form2 opened through Form1 for this supply.</summary>
+        public static void InForm2(Action<Geraet, Form2> action, params string[] args) => Ui.Run(() =>
+        {
+            using (var geraet = new Geraet(args))
+            using (var form1 = new Form1())
+            {
+                form1.Show();
+                geraet.Connect(form1, form2 => action(geraet, form2));
+            }
+        });
 
         /// <summary>Connects Form1 to the stand-in with "OK", runs the action in the Form2 that opens, closes
         /// it and waits for "abgle".</summary>

@@ -108,6 +108,9 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x.Tests
         public static object Field(object o, string name) =>
             o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
 
+        public static object Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+
         public static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().SingleOrDefault();
     }
 }
