@@ -48,16 +48,18 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x.Tests
             geraet.WaitFor("id 12000");
         });
 
-        [Fact]
-        public void Switches_send_their_commands() => InForm2((geraet, form2) =>
+        [Theory]
+        [InlineData("Version 3.2", "sen 1")]
+        [InlineData("Version 2.5", "senseon")]
+        public void Switches_send_their_commands(string version, string sense) => Geraet.InForm2((geraet, form2) =>
         {
             Ui.Find<RadioButton>(form2, "radioButton_shutd_on").PerformClick();
             Ui.Find<RadioButton>(form2, "radioButton_sense_on").PerformClick();
             Ui.Find<RadioButton>(form2, "radioButton_pf_on").PerformClick();
             foreach (var box in new[] { "checkBox_uaf", "checkBox_isaf" }.Select(name => Ui.Find<CheckBox>(form2, name)))
                 Ui.Call(box, "OnClick", EventArgs.Empty);
-            foreach (var command in new[] { "shutdon", "sen 1", "pfon", "saf 17" }) geraet.WaitFor(command);
-        });
+            foreach (var command in new[] { "shutdon", sense, "pfon", "saf 17" }) geraet.WaitFor(command);
+        }, "--typ", Sng, "--version", version);
 
         [Fact]
         public void Adjustment_fields_and_buttons_send_within_limits() => InForm2((geraet, form2) =>
