@@ -8,17 +8,13 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x.Tests
     /// <summary>Form1 finds the stand-in supply, recognises it and opens the calibration window.</summary>
     public class DetectionTests
     {
-        static void Detect(string[] args, System.Action<Form2> inForm2, System.Action<Geraet> after) => Ui.Run(() =>
+        /// <summary>The setup commands and any message come before Form2 opens, so all is checked in it.</summary>
+        static void Detect(string[] args, System.Action<Form2> inForm2, System.Action<Geraet> after) => Geraet.InForm2((geraet, form2) =>
         {
-            using (var geraet = new Geraet(args))
-            using (var form1 = new Form1())
-            {
-                form1.Show();
-                geraet.Connect(form1, inForm2);
-                Assert.Empty(Ui.Messages);
-                after(geraet);
-            }
-        });
+            Assert.Empty(Ui.Messages);
+            inForm2(form2);
+            after(geraet);
+        }, args);
 
         [Fact]
         public void SNG_text_reply() => Detect(new[] { "--typ", "SNG 1200W 40V 60-120A C UA L 0815" }, form2 =>
