@@ -152,10 +152,15 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         //---------------------------------------------------------------------
         private void SerialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
+            // SerialPort raises DataReceived on a worker thread. The handler hands itself to the UI
+            // thread, so no timer tick runs while it fills typ_array and sets typ_ok.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(SerialPort1_DataReceived), sender, e);
+                return;
+            }
             try
             {
-                // SerialPort raises DataReceived on a secondary thread, so these fields are shared
-                // with the timer handlers that run on the UI thread.
                 int bytananzahl = serialPort1.BytesToRead;
                 if (bytananzahl > 0)
                 {
@@ -169,24 +174,28 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                 // its CR stays here and is picked up on a later event once the CR arrives.
                 for (int j = merker_array_2; j < merker_array_1; j++)
                 {
-                    if (array_einlesen[j] == 13)
+                    // The four raw bytes after "typx=" may hold 13 themselves (option byte 13: power,
+                    // USB and voltage measurement), so a CR among them does not end that line.
+                    if (array_einlesen[j] == 13 && (j - merker_array_2 < 5 || j - merker_array_2 > 8 || System.Text.Encoding.ASCII.GetString(array_einlesen, merker_array_2, 5) != "typx="))
                     {
                         string hilfsstring = "";
                         // The copy includes the CR itself. Bytes of typ_array past this line's end
-                        // keep whatever an earlier, longer line left there.
+                        // keep whatever an earlier, longer line left there. Once a type line is
+                        // taken (typ_ok), typ_array keeps its codes for Timer1_Tick and later lines,
+                        // such as the Version line, are read as text only.
                         for (int i = 0; i <= j - merker_array_2; i++)
                         {
-                            typ_array[i] = array_einlesen[merker_array_2 + i];
-                            hilfsstring = hilfsstring + ((char)typ_array[i]).ToString();
+                            if (typ_ok == false) typ_array[i] = array_einlesen[merker_array_2 + i];
+                            hilfsstring = hilfsstring + ((char)array_einlesen[merker_array_2 + i]).ToString();
                         }
                         // Moving the start past the CR means each complete line is parsed exactly
                         // once.
                         merker_array_2 = j + 1;
                         //Unterscheidung Gerät
                         //Vnc32
-                        if (typ_array[0] == 116 && typ_array[1] == 121 && typ_array[2] == 112 && typ_array[3] == 120 && typ_array[4] == 61) typ_ok = true;
+                        if (typ_ok == false && typ_array[0] == 116 && typ_array[1] == 121 && typ_array[2] == 112 && typ_array[3] == 120 && typ_array[4] == 61) typ_ok = true;
                         //Vnc34 / Vnc36
-                        if (typ_array[0] == 86 && typ_array[1] == 101 && typ_array[2] == 114 && typ_array[3] == 115 && typ_array[4] == 105 && typ_array[5] == 111 && typ_array[6] == 110)
+                        if (hilfsstring.StartsWith("Version") == true)
                         {
                             // Any Version line containing "2.8", "3." or "4." switches
                             // filter/sense on. The flag is cleared in Button_ok_Click and never
@@ -195,7 +204,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                             version_ok = true;
                         }
                         //LNG
-                        if (typ_array[0] == 76 && typ_array[1] == 78 && typ_array[2] == 71)
+                        if (typ_ok == false && typ_array[0] == 76 && typ_array[1] == 78 && typ_array[2] == 71)
                         {
                             typ_ok = true;
                             // From here on typ_array[3..6] no longer hold characters. They hold
@@ -228,7 +237,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                             if (hilfsstring.Contains(" L ") == true) typ_array[6] = 1;
                         }
                         //SNG
-                        if (typ_array[0] == 83 && typ_array[1] == 78 && typ_array[2] == 71)
+                        if (typ_ok == false && typ_array[0] == 83 && typ_array[1] == 78 && typ_array[2] == 71)
                         {
                             typ_ok = true;
                             if (hilfsstring.StartsWith("SNG 1000W 40V 40-100A") == true) typ_array[3] = 1;
@@ -250,7 +259,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                             if (hilfsstring.Contains(" L ") == true) typ_array[6] = 1;
                         }
                         //NG
-                        if (typ_array[0] == 78 && typ_array[1] == 71)
+                        if (typ_ok == false && typ_array[0] == 78 && typ_array[1] == 71)
                         {
                             typ_ok = true;
                             if (hilfsstring.Contains(" C ") == true) typ_array[2] = 1;
@@ -276,9 +285,9 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             if (Type.GetType("Mono.Runtime") != null && serialPort1.BytesToRead > 0) SerialPort1_DataReceived(serialPort1, null);
             timer1_zaehler++;
             progressBar1.Increment(1);
-            // While typ_ok is set but version_ok is not, this whole block runs again on every
-            // tick. Limits are rewritten and "version?" is sent again each time until the version
-            // line arrives.
+            // From the tick typ_ok is set until the handover below, this whole block runs on every
+            // tick, also when the version line came in the same read as the type line. Limits are
+            // rewritten each time, and "version?" is sent again until the version line arrives.
             if (typ_ok == true)
             //für LNG --------------------------------------------
             {
@@ -374,7 +383,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                     // usb decides in Timer2_Tick whether "suf 0" is sent.
                     if (typ_array[5] == 1 || typ_array[5] == 3) usb = true;
                     else usb = false;
-                    serialPort1.Write("version?\r");    //-> Com
+                    if (version_ok == false) serialPort1.Write("version?\r");    //-> Com
                 }
                 //für SNG --------------------------------------------
                 if (typ_array[0] == 83 && typ_array[1] == 78 && typ_array[2] == 71)
@@ -443,7 +452,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                     else usb = false;
 
                     // SNG still needs a Version line before version_ok becomes true, as LNG does.
-                    serialPort1.Write("version?\r");    //-> Com
+                    if (version_ok == false) serialPort1.Write("version?\r");    //-> Com
                 }
                 //für NG --------------------------------------------
                 if (typ_array[0] == 78 && typ_array[1] == 71)
@@ -647,7 +656,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                         else GlobalRef.umess_vorhanden = false;
                         if ((typ_array[8] & 0b00010000) != 0) GlobalRef.islg_filg_vorhanden = true;
                         else GlobalRef.islg_filg_vorhanden = false;
-                        serialPort1.Write("version?\r");  //-> Com
+                        if (version_ok == false) serialPort1.Write("version?\r");  //-> Com
                     }
                     else
                     {//falsches Gerät
@@ -709,6 +718,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                 Form2 Form2 = new Form2();
                 AddOwnedForm(Form2);
                 Form2.ShowDialog();
+                Form2.Dispose();
                 // Reopened with the stored values after the dialog closes, because the dialog may
                 // have changed GlobalRef.com_port or GlobalRef.baudrate.
                 serialPort1.PortName = GlobalRef.com_port;
@@ -755,6 +765,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             Form2 Form2 = new Form2();
             AddOwnedForm(Form2);
             Form2.ShowDialog();
+            Form2.Dispose();
         }
     }
 }

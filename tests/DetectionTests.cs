@@ -31,14 +31,23 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x.Tests
         });
 
         [Theory]
-        [InlineData("2,5,7,0", 32, 200, 6400, 1000)]
-        [InlineData("1,1,7,0", 20, 12, 240, 10000)]
-        public void Typx_binary_reply(string typx, int maxu, int maxid, int maxp, int teiler_id_is) =>
+        [InlineData("2,5,7,0", 32, 200, 6400, 1000, true)]
+        [InlineData("1,1,7,0", 20, 12, 240, 10000, true)]
+        [InlineData("2,5,13,0", 32, 200, 6400, 1000, false)]
+        public void Typx_binary_reply(string typx, int maxu, int maxid, int maxp, int teiler_id_is, bool analog) =>
             Detect(new[] { "--typx", typx }, form2 =>
             {
                 Assert.Equal(new[] { maxu, maxid, maxp, teiler_id_is }, new[] { GlobalRef.maxu, GlobalRef.maxid, GlobalRef.maxp, GlobalRef.teiler_id_is });
-                Assert.True(GlobalRef.p_vorhanden && GlobalRef.analog_vorhanden);
+                Assert.True(GlobalRef.p_vorhanden);
+                Assert.Equal(analog, GlobalRef.analog_vorhanden);
             }, geraet => Assert.DoesNotContain("typ?", geraet.Log));
+
+        [Fact]
+        public void Type_and_version_lines_in_one_read()
+        {
+            GlobalRef.maxp = 0;
+            Detect(new[] { "--typ", "SNG 1000W 40V 40-100A C U 0815\n\rVersion 3.2" }, form2 => Assert.Equal(4000, GlobalRef.maxp), geraet => { });
+        }
 
         [Fact]
         public void LNG_text_reply() => Detect(new[] { "--typ", "LNG 350W 90V 4-6A DA UA L 0815" }, form2 =>
