@@ -546,6 +546,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             Form3 form3 = new Form3();
             AddOwnedForm(form3);
             form3.ShowDialog();
+            form3.Dispose();
             Port_oeffnen();
         }
 

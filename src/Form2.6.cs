@@ -61,9 +61,16 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         /// Handles the device's reply lines. Each complete line ends in "\n" once split on '\r'.
         /// The text before "=" selects the control, and the text after it is the value. Any text
         /// without a final "\n" is kept in s and joined with the next chunk that arrives.
+        /// SerialPort raises this event on a worker thread, so the handler hands itself to the UI
+        /// thread, which owns the controls, timer1 and s.
         /// </summary>
         private void SerialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(SerialPort1_DataReceived), sender, e);
+                return;
+            }
             string[] s_array= new string[100000];
             char[] ch=new char[1000];
             try
@@ -89,9 +96,10 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                         {
                             // i points two characters past "=". For "ui=123\n", "=" is at index 2,
                             // so i is 4. The substring then starts at index 3 with length 7 - 4 =
-                            // 3, giving "123" without the trailing "\n".
+                            // 3, giving "123" without the trailing "\n". A line without "=" gives
+                            // i = 1 and is skipped.
                             int i = s_array[j].IndexOf("=", 0) + 2;
-                            if (i >= 0)
+                            if (i >= 2)
                             {
                                 ch = s_array[j].Substring((i - 1), s_array[j].Length - i).ToCharArray();
                                 // Builds the value digit by digit in decimal. A suffix scales only

@@ -65,11 +65,11 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x.Tests
         public void Adjustment_fields_and_buttons_send_within_limits() => InForm2((geraet, form2) =>
         {
             Ui.Until(() => Field(form2, "pver").Value == 512, "the power gain read back");
-            Ui.Click(form2, "button_pver_plus100");
+            foreach (var step in new[] { "1", "10", "100", "1000" }) Ui.Click(form2, "button_pver_plus" + step);
             Ui.Click(form2, "button_uof_plus10");
             Ui.Click(form2, "button_uof_minus100");
             Field(form2, "iiafof").Value = 3;
-            foreach (var command in new[] { "pver 612", "uof 10", "iiafof 3" }) geraet.WaitFor(command);
+            foreach (var command in new[] { "pver 1623", "uof 10", "iiafof 3" }) geraet.WaitFor(command);
             Assert.DoesNotContain("uof -90", geraet.Log);
             Field(form2, "uver").Value = Field(form2, "uver").Maximum;
             Ui.Click(form2, "button_uver_plus1");
@@ -141,6 +141,20 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x.Tests
             Assert.Equal(7.5m, Field(form2, "ui").Value);
             Assert.True(Ui.Find<RadioButton>(form2, "radioButton_shutd_on").Checked);
             Assert.Equal(new[] { false, true, true }, new[] { "uaf", "idaf", "isaf" }.Select(c => Ui.Find<CheckBox>(form2, "checkBox_" + c).Checked));
+        });
+
+        [Fact]
+        public void Replies_from_the_serial_thread_are_shown_on_the_UI_thread() => InForm2((geraet, form2) =>
+        {
+            ((Timer)Ui.Field(form2, "timer1")).Stop();
+            var port = (SerialPort)Ui.Field(form2, "serialPort1");
+            port.Write("u 7500\rui?\r");
+            Ui.Until(() => port.BytesToRead > 0, "the ui reply");
+            int shownOn = 0;
+            Field(form2, "ui").ValueChanged += (s, e) => shownOn = System.Threading.Thread.CurrentThread.ManagedThreadId;
+            System.Threading.Tasks.Task.Run(() => Ui.Call(form2, "SerialPort1_DataReceived", null, null));
+            Ui.Until(() => shownOn != 0, "ui from the serial thread");
+            Assert.Equal(System.Threading.Thread.CurrentThread.ManagedThreadId, shownOn);
         });
 
         [Fact]
