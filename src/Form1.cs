@@ -159,6 +159,8 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                 BeginInvoke(new SerialDataReceivedEventHandler(SerialPort1_DataReceived), sender, e);
                 return;
             }
+            // A call handed over just before the port was closed for Form2 finds nothing to read.
+            if (!serialPort1.IsOpen) return;
             try
             {
                 int bytananzahl = serialPort1.BytesToRead;

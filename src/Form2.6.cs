@@ -71,6 +71,9 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                 BeginInvoke(new SerialDataReceivedEventHandler(SerialPort1_DataReceived), sender, e);
                 return;
             }
+            // A call handed over just before the port was closed (Eichdaten, Beenden) finds
+            // nothing to read.
+            if (!serialPort1.IsOpen) return;
             string[] s_array= new string[100000];
             char[] ch=new char[1000];
             try
