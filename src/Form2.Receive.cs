@@ -12,23 +12,23 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             // The step is skipped, not clamped, when it would go below Minimum. For example, with
             // a value of 5 and a Minimum of 0, "minus 10" leaves the value at 5 rather than
             // setting it to 0. The other step buttons follow the same rule.
-            decimal i = numericUpDown_iiafver.Value - 1;
-            if (i >= numericUpDown_iiafver.Minimum) numericUpDown_iiafver.Value = i;
+            decimal dezdiff = numericUpDown_iiafver.Value - 1;
+            if (dezdiff >= numericUpDown_iiafver.Minimum) numericUpDown_iiafver.Value = dezdiff;
         }
         private void Button_iiafver_minus10_Click(object sender, EventArgs e)
         {
-            decimal i = numericUpDown_iiafver.Value - 10;
-            if (i >= numericUpDown_iiafver.Minimum) numericUpDown_iiafver.Value = i;
+            decimal dezdiff = numericUpDown_iiafver.Value - 10;
+            if (dezdiff >= numericUpDown_iiafver.Minimum) numericUpDown_iiafver.Value = dezdiff;
         }
         private void Button_iiafver_minus100_Click(object sender, EventArgs e)
         {
-            decimal i = numericUpDown_iiafver.Value - 100;
-            if (i >= numericUpDown_iiafver.Minimum) numericUpDown_iiafver.Value = i;
+            decimal dezdiff = numericUpDown_iiafver.Value - 100;
+            if (dezdiff >= numericUpDown_iiafver.Minimum) numericUpDown_iiafver.Value = dezdiff;
         }
         private void Button_iiafver_minus1000_Click(object sender, EventArgs e)
         {
-            decimal i = numericUpDown_iiafver.Value - 1000;
-            if (i >= numericUpDown_iiafver.Minimum) numericUpDown_iiafver.Value = i;
+            decimal dezdiff = numericUpDown_iiafver.Value - 1000;
+            if (dezdiff >= numericUpDown_iiafver.Minimum) numericUpDown_iiafver.Value = dezdiff;
         }
 
         /// <summary>
@@ -38,23 +38,23 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         /// </summary>
         private void Button_iiafver_plus1_Click(object sender, EventArgs e)
         {
-            decimal i = numericUpDown_iiafver.Value + 1;
-            if (i <= numericUpDown_iiafver.Maximum) numericUpDown_iiafver.Value = i;
+            decimal dezdiff = numericUpDown_iiafver.Value + 1;
+            if (dezdiff <= numericUpDown_iiafver.Maximum) numericUpDown_iiafver.Value = dezdiff;
         }
         private void Button_iiafver_plus10_Click(object sender, EventArgs e)
         {
-            decimal i = numericUpDown_iiafver.Value + 10;
-            if (i <= numericUpDown_iiafver.Maximum) numericUpDown_iiafver.Value = i;
+            decimal dezdiff = numericUpDown_iiafver.Value + 10;
+            if (dezdiff <= numericUpDown_iiafver.Maximum) numericUpDown_iiafver.Value = dezdiff;
         }
         private void Button_iiafver_plus100_Click(object sender, EventArgs e)
         {
-            decimal i = numericUpDown_iiafver.Value + 100;
-            if (i <= numericUpDown_iiafver.Maximum) numericUpDown_iiafver.Value = i;
+            decimal dezdiff = numericUpDown_iiafver.Value + 100;
+            if (dezdiff <= numericUpDown_iiafver.Maximum) numericUpDown_iiafver.Value = dezdiff;
         }
         private void Button_iiafver_plus1000_Click(object sender, EventArgs e)
         {
-            decimal i = numericUpDown_iiafver.Value + 1000;
-            if (i <= numericUpDown_iiafver.Maximum) numericUpDown_iiafver.Value = i;
+            decimal dezdiff = numericUpDown_iiafver.Value + 1000;
+            if (dezdiff <= numericUpDown_iiafver.Maximum) numericUpDown_iiafver.Value = dezdiff;
         }
 
         /// <summary>

@@ -140,43 +140,43 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             // left unchanged rather than clamped, because assigning a value outside the control's
             // range would throw ArgumentOutOfRangeException. For example, with Value 5 and Minimum
             // 0, minus 10 does nothing.
-            decimal y = numericUpDown_uof.Value - 1;
+            decimal dezdiff = numericUpDown_uof.Value - 1;
             // Assigning Value raises ValueChanged when the value differs, so each step button
             // queues its device command through that handler.
-            if (y >= numericUpDown_uof.Minimum) numericUpDown_uof.Value = y;
+            if (dezdiff >= numericUpDown_uof.Minimum) numericUpDown_uof.Value = dezdiff;
         }
 
         private void Button_uof_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uof.Value - 10;
-            if (y >= numericUpDown_uof.Minimum) numericUpDown_uof.Value = y;
+            decimal dezdiff = numericUpDown_uof.Value - 10;
+            if (dezdiff >= numericUpDown_uof.Minimum) numericUpDown_uof.Value = dezdiff;
         }
 
         private void Button_uof_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uof.Value - 100;
-            if (y >= numericUpDown_uof.Minimum) numericUpDown_uof.Value = y;
+            decimal dezdiff = numericUpDown_uof.Value - 100;
+            if (dezdiff >= numericUpDown_uof.Minimum) numericUpDown_uof.Value = dezdiff;
         }
 
         private void Button_uof_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uof.Value + 1;
+            decimal dezdiff = numericUpDown_uof.Value + 1;
             // Upward steps mirror the downward check against Maximum. For example, with Value 95
             // and Maximum 100, plus 1 gives 96, but plus 10 would give 105 and is ignored
             // entirely.
-            if (y <= numericUpDown_uof.Maximum) numericUpDown_uof.Value = y;
+            if (dezdiff <= numericUpDown_uof.Maximum) numericUpDown_uof.Value = dezdiff;
         }
 
         private void Button_uof_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uof.Value + 10;
-            if (y <= numericUpDown_uof.Maximum) numericUpDown_uof.Value = y;
+            decimal dezdiff = numericUpDown_uof.Value + 10;
+            if (dezdiff <= numericUpDown_uof.Maximum) numericUpDown_uof.Value = dezdiff;
         }
 
         private void Button_uof_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uof.Value + 100;
-            if (y <= numericUpDown_uof.Maximum) numericUpDown_uof.Value = y;
+            decimal dezdiff = numericUpDown_uof.Value + 100;
+            if (dezdiff <= numericUpDown_uof.Maximum) numericUpDown_uof.Value = dezdiff;
         }
 
         private void NumericUpDown_uver_ValueChanged(object sender, EventArgs e)
@@ -195,20 +195,20 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_uver_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uver.Value - 1;
-            if (y >= numericUpDown_uver.Minimum) numericUpDown_uver.Value = y;
+            decimal dezdiff = numericUpDown_uver.Value - 1;
+            if (dezdiff >= numericUpDown_uver.Minimum) numericUpDown_uver.Value = dezdiff;
         }
 
         private void Button_uver_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uver.Value - 10;
-            if (y >= numericUpDown_uver.Minimum) numericUpDown_uver.Value = y;
+            decimal dezdiff = numericUpDown_uver.Value - 10;
+            if (dezdiff >= numericUpDown_uver.Minimum) numericUpDown_uver.Value = dezdiff;
         }
 
         private void Button_uver_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uver.Value - 100;
-            if (y >= numericUpDown_uver.Minimum) numericUpDown_uver.Value = y;
+            decimal dezdiff = numericUpDown_uver.Value - 100;
+            if (dezdiff >= numericUpDown_uver.Minimum) numericUpDown_uver.Value = dezdiff;
         }
 
         /// <summary>
@@ -217,34 +217,34 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         /// </summary>
         private void Button_uver_minus1000_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uver.Value - 1000;
-            if (y >= numericUpDown_uver.Minimum) numericUpDown_uver.Value = y;
+            decimal dezdiff = numericUpDown_uver.Value - 1000;
+            if (dezdiff >= numericUpDown_uver.Minimum) numericUpDown_uver.Value = dezdiff;
         }
 
         private void Button_uver_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uver.Value + 1;
-            if (y <= numericUpDown_uver.Maximum) numericUpDown_uver.Value = y;
+            decimal dezdiff = numericUpDown_uver.Value + 1;
+            if (dezdiff <= numericUpDown_uver.Maximum) numericUpDown_uver.Value = dezdiff;
         }
 
         private void Button_uver_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uver.Value + 10;
-            if (y <= numericUpDown_uver.Maximum) numericUpDown_uver.Value = y;
+            decimal dezdiff = numericUpDown_uver.Value + 10;
+            if (dezdiff <= numericUpDown_uver.Maximum) numericUpDown_uver.Value = dezdiff;
         }
 
         private void Button_uver_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uver.Value + 100;
-            if (y <= numericUpDown_uver.Maximum) numericUpDown_uver.Value = y;
+            decimal dezdiff = numericUpDown_uver.Value + 100;
+            if (dezdiff <= numericUpDown_uver.Maximum) numericUpDown_uver.Value = dezdiff;
         }
 
         private void Button_uver_plus1000_Click(object sender, EventArgs e)
         {
             // A plus 1000 step is skipped as a whole if it would exceed Maximum. Smaller steps are
             // needed to approach the limit.
-            decimal y = numericUpDown_uver.Value + 1000;
-            if (y <= numericUpDown_uver.Maximum) numericUpDown_uver.Value = y;
+            decimal dezdiff = numericUpDown_uver.Value + 1000;
+            if (dezdiff <= numericUpDown_uver.Maximum) numericUpDown_uver.Value = dezdiff;
         }
 
         private void NumericUpDown_umof_ValueChanged(object sender, EventArgs e)
@@ -262,38 +262,38 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_umof_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umof.Value - 1;
-            if (y >= numericUpDown_umof.Minimum) numericUpDown_umof.Value = y;
+            decimal dezdiff = numericUpDown_umof.Value - 1;
+            if (dezdiff >= numericUpDown_umof.Minimum) numericUpDown_umof.Value = dezdiff;
         }
 
         private void Button_umof_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umof.Value - 10;
-            if (y >= numericUpDown_umof.Minimum) numericUpDown_umof.Value = y;
+            decimal dezdiff = numericUpDown_umof.Value - 10;
+            if (dezdiff >= numericUpDown_umof.Minimum) numericUpDown_umof.Value = dezdiff;
         }
 
         private void Button_umof_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umof.Value - 100;
-            if (y >= numericUpDown_umof.Minimum) numericUpDown_umof.Value = y;
+            decimal dezdiff = numericUpDown_umof.Value - 100;
+            if (dezdiff >= numericUpDown_umof.Minimum) numericUpDown_umof.Value = dezdiff;
         }
 
         private void Button_umof_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umof.Value + 1;
-            if (y <= numericUpDown_umof.Maximum) numericUpDown_umof.Value = y;
+            decimal dezdiff = numericUpDown_umof.Value + 1;
+            if (dezdiff <= numericUpDown_umof.Maximum) numericUpDown_umof.Value = dezdiff;
         }
 
         private void Button_umof_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umof.Value + 10;
-            if (y <= numericUpDown_umof.Maximum) numericUpDown_umof.Value = y;
+            decimal dezdiff = numericUpDown_umof.Value + 10;
+            if (dezdiff <= numericUpDown_umof.Maximum) numericUpDown_umof.Value = dezdiff;
         }
 
         private void Button_umof_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umof.Value + 100;
-            if (y <= numericUpDown_umof.Maximum) numericUpDown_umof.Value = y;
+            decimal dezdiff = numericUpDown_umof.Value + 100;
+            if (dezdiff <= numericUpDown_umof.Maximum) numericUpDown_umof.Value = dezdiff;
         }
 
         private void NumericUpDown_umver_ValueChanged(object sender, EventArgs e)
@@ -311,50 +311,50 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_umver_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umver.Value - 1;
-            if (y >= numericUpDown_umver.Minimum) numericUpDown_umver.Value = y;
+            decimal dezdiff = numericUpDown_umver.Value - 1;
+            if (dezdiff >= numericUpDown_umver.Minimum) numericUpDown_umver.Value = dezdiff;
         }
 
         private void Button_umver_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umver.Value - 10;
-            if (y >= numericUpDown_umver.Minimum) numericUpDown_umver.Value = y;
+            decimal dezdiff = numericUpDown_umver.Value - 10;
+            if (dezdiff >= numericUpDown_umver.Minimum) numericUpDown_umver.Value = dezdiff;
         }
 
         private void Button_umver_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umver.Value - 100;
-            if (y >= numericUpDown_umver.Minimum) numericUpDown_umver.Value = y;
+            decimal dezdiff = numericUpDown_umver.Value - 100;
+            if (dezdiff >= numericUpDown_umver.Minimum) numericUpDown_umver.Value = dezdiff;
         }
 
         private void Button_umver_minus1000_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umver.Value - 1000;
-            if (y >= numericUpDown_umver.Minimum) numericUpDown_umver.Value = y;
+            decimal dezdiff = numericUpDown_umver.Value - 1000;
+            if (dezdiff >= numericUpDown_umver.Minimum) numericUpDown_umver.Value = dezdiff;
         }
 
         private void Button_umver_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umver.Value + 1;
-            if (y <= numericUpDown_umver.Maximum) numericUpDown_umver.Value = y;
+            decimal dezdiff = numericUpDown_umver.Value + 1;
+            if (dezdiff <= numericUpDown_umver.Maximum) numericUpDown_umver.Value = dezdiff;
         }
 
         private void Button_umver_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umver.Value + 10;
-            if (y <= numericUpDown_umver.Maximum) numericUpDown_umver.Value = y;
+            decimal dezdiff = numericUpDown_umver.Value + 10;
+            if (dezdiff <= numericUpDown_umver.Maximum) numericUpDown_umver.Value = dezdiff;
         }
 
         private void Button_umver_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umver.Value + 100;
-            if (y <= numericUpDown_umver.Maximum) numericUpDown_umver.Value = y;
+            decimal dezdiff = numericUpDown_umver.Value + 100;
+            if (dezdiff <= numericUpDown_umver.Maximum) numericUpDown_umver.Value = dezdiff;
         }
 
         private void Button_umver_plus1000_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umver.Value + 1000;
-            if (y <= numericUpDown_umver.Maximum) numericUpDown_umver.Value = y;
+            decimal dezdiff = numericUpDown_umver.Value + 1000;
+            if (dezdiff <= numericUpDown_umver.Maximum) numericUpDown_umver.Value = dezdiff;
         }
 
         /// <summary>
@@ -380,38 +380,38 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_idof_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idof.Value - 1;
-            if (y >= numericUpDown_idof.Minimum) numericUpDown_idof.Value = y;
+            decimal dezdiff = numericUpDown_idof.Value - 1;
+            if (dezdiff >= numericUpDown_idof.Minimum) numericUpDown_idof.Value = dezdiff;
         }
 
         private void Button_idof_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idof.Value - 10;
-            if (y >= numericUpDown_idof.Minimum) numericUpDown_idof.Value = y;
+            decimal dezdiff = numericUpDown_idof.Value - 10;
+            if (dezdiff >= numericUpDown_idof.Minimum) numericUpDown_idof.Value = dezdiff;
         }
 
         private void Button_idof_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idof.Value - 100;
-            if (y >= numericUpDown_idof.Minimum) numericUpDown_idof.Value = y;
+            decimal dezdiff = numericUpDown_idof.Value - 100;
+            if (dezdiff >= numericUpDown_idof.Minimum) numericUpDown_idof.Value = dezdiff;
         }
 
         private void Button_idof_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idof.Value + 1;
-            if (y <= numericUpDown_idof.Maximum) numericUpDown_idof.Value = y;
+            decimal dezdiff = numericUpDown_idof.Value + 1;
+            if (dezdiff <= numericUpDown_idof.Maximum) numericUpDown_idof.Value = dezdiff;
         }
 
         private void Button_idof_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idof.Value + 10;
-            if (y <= numericUpDown_idof.Maximum) numericUpDown_idof.Value = y;
+            decimal dezdiff = numericUpDown_idof.Value + 10;
+            if (dezdiff <= numericUpDown_idof.Maximum) numericUpDown_idof.Value = dezdiff;
         }
 
         private void Button_idof_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idof.Value + 100;
-            if (y <= numericUpDown_idof.Maximum) numericUpDown_idof.Value = y;
+            decimal dezdiff = numericUpDown_idof.Value + 100;
+            if (dezdiff <= numericUpDown_idof.Maximum) numericUpDown_idof.Value = dezdiff;
         }
 
         /// <summary>
@@ -436,50 +436,50 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_idver_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idver.Value - 1;
-            if (y >= numericUpDown_idver.Minimum) numericUpDown_idver.Value = y;
+            decimal dezdiff = numericUpDown_idver.Value - 1;
+            if (dezdiff >= numericUpDown_idver.Minimum) numericUpDown_idver.Value = dezdiff;
         }
 
         private void Button_idver_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idver.Value - 10;
-            if (y >= numericUpDown_idver.Minimum) numericUpDown_idver.Value = y;
+            decimal dezdiff = numericUpDown_idver.Value - 10;
+            if (dezdiff >= numericUpDown_idver.Minimum) numericUpDown_idver.Value = dezdiff;
         }
 
         private void Button_idver_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idver.Value - 100;
-            if (y >= numericUpDown_idver.Minimum) numericUpDown_idver.Value = y;
+            decimal dezdiff = numericUpDown_idver.Value - 100;
+            if (dezdiff >= numericUpDown_idver.Minimum) numericUpDown_idver.Value = dezdiff;
         }
 
         private void Button_idver_minus1000_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idver.Value - 1000;
-            if (y >= numericUpDown_idver.Minimum) numericUpDown_idver.Value = y;
+            decimal dezdiff = numericUpDown_idver.Value - 1000;
+            if (dezdiff >= numericUpDown_idver.Minimum) numericUpDown_idver.Value = dezdiff;
         }
 
         private void Button_idver_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idver.Value + 1;
-            if (y <= numericUpDown_idver.Maximum) numericUpDown_idver.Value = y;
+            decimal dezdiff = numericUpDown_idver.Value + 1;
+            if (dezdiff <= numericUpDown_idver.Maximum) numericUpDown_idver.Value = dezdiff;
         }
 
         private void Button_idver_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idver.Value + 10;
-            if (y <= numericUpDown_idver.Maximum) numericUpDown_idver.Value = y;
+            decimal dezdiff = numericUpDown_idver.Value + 10;
+            if (dezdiff <= numericUpDown_idver.Maximum) numericUpDown_idver.Value = dezdiff;
         }
 
         private void Button_idver_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idver.Value + 100;
-            if (y <= numericUpDown_idver.Maximum) numericUpDown_idver.Value = y;
+            decimal dezdiff = numericUpDown_idver.Value + 100;
+            if (dezdiff <= numericUpDown_idver.Maximum) numericUpDown_idver.Value = dezdiff;
         }
 
         private void Button_idver_plus1000_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_idver.Value + 1000;
-            if (y <= numericUpDown_idver.Maximum) numericUpDown_idver.Value = y;
+            decimal dezdiff = numericUpDown_idver.Value + 1000;
+            if (dezdiff <= numericUpDown_idver.Maximum) numericUpDown_idver.Value = dezdiff;
         }
 
         private void NumericUpDown_isof_ValueChanged(object sender, EventArgs e)
@@ -498,38 +498,38 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_isof_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isof.Value - 1;
-            if (y >= numericUpDown_isof.Minimum) numericUpDown_isof.Value = y;
+            decimal dezdiff = numericUpDown_isof.Value - 1;
+            if (dezdiff >= numericUpDown_isof.Minimum) numericUpDown_isof.Value = dezdiff;
         }
 
         private void Button_isof_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isof.Value - 10;
-            if (y >= numericUpDown_isof.Minimum) numericUpDown_isof.Value = y;
+            decimal dezdiff = numericUpDown_isof.Value - 10;
+            if (dezdiff >= numericUpDown_isof.Minimum) numericUpDown_isof.Value = dezdiff;
         }
 
         private void Button_isof_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isof.Value - 100;
-            if (y >= numericUpDown_isof.Minimum) numericUpDown_isof.Value = y;
+            decimal dezdiff = numericUpDown_isof.Value - 100;
+            if (dezdiff >= numericUpDown_isof.Minimum) numericUpDown_isof.Value = dezdiff;
         }
 
         private void Button_isof_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isof.Value + 1;
-            if (y <= numericUpDown_isof.Maximum) numericUpDown_isof.Value = y;
+            decimal dezdiff = numericUpDown_isof.Value + 1;
+            if (dezdiff <= numericUpDown_isof.Maximum) numericUpDown_isof.Value = dezdiff;
         }
 
         private void Button_isof_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isof.Value + 10;
-            if (y <= numericUpDown_isof.Maximum) numericUpDown_isof.Value = y;
+            decimal dezdiff = numericUpDown_isof.Value + 10;
+            if (dezdiff <= numericUpDown_isof.Maximum) numericUpDown_isof.Value = dezdiff;
         }
 
         private void Button_isof_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isof.Value + 100;
-            if (y <= numericUpDown_isof.Maximum) numericUpDown_isof.Value = y;
+            decimal dezdiff = numericUpDown_isof.Value + 100;
+            if (dezdiff <= numericUpDown_isof.Maximum) numericUpDown_isof.Value = dezdiff;
         }
 
         private void NumericUpDown_isver_ValueChanged(object sender, EventArgs e)
@@ -547,50 +547,50 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_isver_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isver.Value - 1;
-            if (y >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = y;
+            decimal dezdiff = numericUpDown_isver.Value - 1;
+            if (dezdiff >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = dezdiff;
         }
 
         private void Button_isver_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isver.Value - 10;
-            if (y >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = y;
+            decimal dezdiff = numericUpDown_isver.Value - 10;
+            if (dezdiff >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = dezdiff;
         }
 
         private void Button_isver_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isver.Value - 100;
-            if (y >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = y;
+            decimal dezdiff = numericUpDown_isver.Value - 100;
+            if (dezdiff >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = dezdiff;
         }
 
         private void Button_isver_minus1000_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isver.Value - 1000;
-            if (y >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = y;
+            decimal dezdiff = numericUpDown_isver.Value - 1000;
+            if (dezdiff >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = dezdiff;
         }
 
         private void Button_isver_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isver.Value + 1;
-            if (y <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = y;
+            decimal dezdiff = numericUpDown_isver.Value + 1;
+            if (dezdiff <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = dezdiff;
         }
 
         private void Button_isver_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isver.Value + 10;
-            if (y <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = y;
+            decimal dezdiff = numericUpDown_isver.Value + 10;
+            if (dezdiff <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = dezdiff;
         }
 
         private void Button_isver_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isver.Value + 100;
-            if (y <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = y;
+            decimal dezdiff = numericUpDown_isver.Value + 100;
+            if (dezdiff <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = dezdiff;
         }
 
         private void Button_isver_plus1000_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_isver.Value + 1000;
-            if (y <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = y;
+            decimal dezdiff = numericUpDown_isver.Value + 1000;
+            if (dezdiff <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = dezdiff;
         }
 
         private void NumericUpDown_pof_ValueChanged(object sender, EventArgs e)
@@ -609,38 +609,38 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_pof_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pof.Value - 1;
-            if (y >= numericUpDown_pof.Minimum) numericUpDown_pof.Value = y;
+            decimal dezdiff = numericUpDown_pof.Value - 1;
+            if (dezdiff >= numericUpDown_pof.Minimum) numericUpDown_pof.Value = dezdiff;
         }
 
         private void Button_pof_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pof.Value - 10;
-            if (y >= numericUpDown_pof.Minimum) numericUpDown_pof.Value = y;
+            decimal dezdiff = numericUpDown_pof.Value - 10;
+            if (dezdiff >= numericUpDown_pof.Minimum) numericUpDown_pof.Value = dezdiff;
         }
 
         private void Button_pof_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pof.Value - 100;
-            if (y >= numericUpDown_pof.Minimum) numericUpDown_pof.Value = y;
+            decimal dezdiff = numericUpDown_pof.Value - 100;
+            if (dezdiff >= numericUpDown_pof.Minimum) numericUpDown_pof.Value = dezdiff;
         }
 
         private void Button_pof_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pof.Value + 1;
-            if (y <= numericUpDown_pof.Maximum) numericUpDown_pof.Value = y;
+            decimal dezdiff = numericUpDown_pof.Value + 1;
+            if (dezdiff <= numericUpDown_pof.Maximum) numericUpDown_pof.Value = dezdiff;
         }
 
         private void Button_pof_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pof.Value + 10;
-            if (y <= numericUpDown_pof.Maximum) numericUpDown_pof.Value = y;
+            decimal dezdiff = numericUpDown_pof.Value + 10;
+            if (dezdiff <= numericUpDown_pof.Maximum) numericUpDown_pof.Value = dezdiff;
         }
 
         private void Button_pof_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pof.Value + 100;
-            if (y <= numericUpDown_pof.Maximum) numericUpDown_pof.Value = y;
+            decimal dezdiff = numericUpDown_pof.Value + 100;
+            if (dezdiff <= numericUpDown_pof.Maximum) numericUpDown_pof.Value = dezdiff;
         }
 
         private void NumericUpDown_pver_ValueChanged(object sender, EventArgs e)
@@ -658,50 +658,50 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_pver_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pver.Value - 1;
-            if (y >= numericUpDown_pver.Minimum) numericUpDown_pver.Value = y;
+            decimal dezdiff = numericUpDown_pver.Value - 1;
+            if (dezdiff >= numericUpDown_pver.Minimum) numericUpDown_pver.Value = dezdiff;
         }
 
         private void Button_pver_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pver.Value - 10;
-            if (y >= numericUpDown_pver.Minimum) numericUpDown_pver.Value = y;
+            decimal dezdiff = numericUpDown_pver.Value - 10;
+            if (dezdiff >= numericUpDown_pver.Minimum) numericUpDown_pver.Value = dezdiff;
         }
 
         private void Button_pver_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pver.Value - 100;
-            if (y >= numericUpDown_pver.Minimum) numericUpDown_pver.Value = y;
+            decimal dezdiff = numericUpDown_pver.Value - 100;
+            if (dezdiff >= numericUpDown_pver.Minimum) numericUpDown_pver.Value = dezdiff;
         }
 
         private void Button_pver_minus1000_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pver.Value - 1000;
-            if (y >= numericUpDown_pver.Minimum) numericUpDown_pver.Value = y;
+            decimal dezdiff = numericUpDown_pver.Value - 1000;
+            if (dezdiff >= numericUpDown_pver.Minimum) numericUpDown_pver.Value = dezdiff;
         }
 
         private void Button_pver_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pver.Value + 1;
-            if (y <= numericUpDown_pver.Maximum) numericUpDown_pver.Value = y;
+            decimal dezdiff = numericUpDown_pver.Value + 1;
+            if (dezdiff <= numericUpDown_pver.Maximum) numericUpDown_pver.Value = dezdiff;
         }
 
         private void Button_pver_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pver.Value + 10;
-            if (y <= numericUpDown_pver.Maximum) numericUpDown_pver.Value = y;
+            decimal dezdiff = numericUpDown_pver.Value + 10;
+            if (dezdiff <= numericUpDown_pver.Maximum) numericUpDown_pver.Value = dezdiff;
         }
 
         private void Button_pver_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pver.Value + 100;
-            if (y <= numericUpDown_pver.Maximum) numericUpDown_pver.Value = y;
+            decimal dezdiff = numericUpDown_pver.Value + 100;
+            if (dezdiff <= numericUpDown_pver.Maximum) numericUpDown_pver.Value = dezdiff;
         }
 
         private void Button_pver_plus1000_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_pver.Value + 1000;
-            if (y <= numericUpDown_pver.Maximum) numericUpDown_pver.Value = y;
+            decimal dezdiff = numericUpDown_pver.Value + 1000;
+            if (dezdiff <= numericUpDown_pver.Maximum) numericUpDown_pver.Value = dezdiff;
         }
 
         private void NumericUpDown_uiof_ValueChanged(object sender, EventArgs e)
@@ -721,39 +721,39 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_uiof_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiof.Value - 1;
-            if (y >= numericUpDown_uiof.Minimum) numericUpDown_uiof.Value = y;
+            decimal dezdiff = numericUpDown_uiof.Value - 1;
+            if (dezdiff >= numericUpDown_uiof.Minimum) numericUpDown_uiof.Value = dezdiff;
         }
 
         private void Button_uiof_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiof.Value - 10;
-            if (y >= numericUpDown_uiof.Minimum) numericUpDown_uiof.Value = y;
+            decimal dezdiff = numericUpDown_uiof.Value - 10;
+            if (dezdiff >= numericUpDown_uiof.Minimum) numericUpDown_uiof.Value = dezdiff;
         }
 
         private void Button_uiof_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiof.Value - 100;
-            if (y >= numericUpDown_uiof.Minimum) numericUpDown_uiof.Value = y;
+            decimal dezdiff = numericUpDown_uiof.Value - 100;
+            if (dezdiff >= numericUpDown_uiof.Minimum) numericUpDown_uiof.Value = dezdiff;
         }
 
         private void Button_uiof_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiof.Value + 1;
-            if (y <= numericUpDown_uiof.Maximum) numericUpDown_uiof.Value = y;
+            decimal dezdiff = numericUpDown_uiof.Value + 1;
+            if (dezdiff <= numericUpDown_uiof.Maximum) numericUpDown_uiof.Value = dezdiff;
 
         }
 
         private void Button_uiof_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiof.Value + 10;
-            if (y <= numericUpDown_uiof.Maximum) numericUpDown_uiof.Value = y;
+            decimal dezdiff = numericUpDown_uiof.Value + 10;
+            if (dezdiff <= numericUpDown_uiof.Maximum) numericUpDown_uiof.Value = dezdiff;
         }
 
         private void Button_uiof_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiof.Value + 100;
-            if (y <= numericUpDown_uiof.Maximum) numericUpDown_uiof.Value = y;
+            decimal dezdiff = numericUpDown_uiof.Value + 100;
+            if (dezdiff <= numericUpDown_uiof.Maximum) numericUpDown_uiof.Value = dezdiff;
         }
 
         private void NumericUpDown_uiver_ValueChanged(object sender, EventArgs e)
@@ -771,50 +771,50 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_uiver_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiver.Value - 1;
-            if (y >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = y;
+            decimal dezdiff = numericUpDown_uiver.Value - 1;
+            if (dezdiff >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = dezdiff;
         }
 
         private void Button_uiver_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiver.Value - 10;
-            if (y >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = y;
+            decimal dezdiff = numericUpDown_uiver.Value - 10;
+            if (dezdiff >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = dezdiff;
         }
 
         private void Button_uiver_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiver.Value - 100;
-            if (y >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = y;
+            decimal dezdiff = numericUpDown_uiver.Value - 100;
+            if (dezdiff >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = dezdiff;
         }
 
         private void Button_uiver_minus1000_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiver.Value - 1000;
-            if (y >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = y;
+            decimal dezdiff = numericUpDown_uiver.Value - 1000;
+            if (dezdiff >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = dezdiff;
         }
 
         private void Button_uiver_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiver.Value + 1;
-            if (y <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = y;
+            decimal dezdiff = numericUpDown_uiver.Value + 1;
+            if (dezdiff <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = dezdiff;
         }
 
         private void Button_uiver_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiver.Value + 10;
-            if (y <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = y;
+            decimal dezdiff = numericUpDown_uiver.Value + 10;
+            if (dezdiff <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = dezdiff;
         }
 
         private void Button_uiver_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiver.Value + 100;
-            if (y <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = y;
+            decimal dezdiff = numericUpDown_uiver.Value + 100;
+            if (dezdiff <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = dezdiff;
         }
 
         private void Button_uiver_plus1000_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_uiver.Value + 1000;
-            if (y <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = y;
+            decimal dezdiff = numericUpDown_uiver.Value + 1000;
+            if (dezdiff <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = dezdiff;
         }
 
         private void NumericUpDown_umessof_ValueChanged(object sender, EventArgs e)
@@ -833,38 +833,38 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_umessof_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessof.Value - 1;
-            if (y >= numericUpDown_umessof.Minimum) numericUpDown_umessof.Value = y;
+            decimal dezdiff = numericUpDown_umessof.Value - 1;
+            if (dezdiff >= numericUpDown_umessof.Minimum) numericUpDown_umessof.Value = dezdiff;
         }
 
         private void Button_umessof_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessof.Value - 10;
-            if (y >= numericUpDown_umessof.Minimum) numericUpDown_umessof.Value = y;
+            decimal dezdiff = numericUpDown_umessof.Value - 10;
+            if (dezdiff >= numericUpDown_umessof.Minimum) numericUpDown_umessof.Value = dezdiff;
         }
 
         private void Button_umessof_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessof.Value - 100;
-            if (y >= numericUpDown_umessof.Minimum) numericUpDown_umessof.Value = y;
+            decimal dezdiff = numericUpDown_umessof.Value - 100;
+            if (dezdiff >= numericUpDown_umessof.Minimum) numericUpDown_umessof.Value = dezdiff;
         }
 
         private void Button_umessof_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessof.Value + 1;
-            if (y <= numericUpDown_umessof.Maximum) numericUpDown_umessof.Value = y;
+            decimal dezdiff = numericUpDown_umessof.Value + 1;
+            if (dezdiff <= numericUpDown_umessof.Maximum) numericUpDown_umessof.Value = dezdiff;
         }
 
         private void Button_umessof_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessof.Value + 10;
-            if (y <= numericUpDown_umessof.Maximum) numericUpDown_umessof.Value = y;
+            decimal dezdiff = numericUpDown_umessof.Value + 10;
+            if (dezdiff <= numericUpDown_umessof.Maximum) numericUpDown_umessof.Value = dezdiff;
         }
 
         private void Button_umessof_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessof.Value + 100;
-            if (y <= numericUpDown_umessof.Maximum) numericUpDown_umessof.Value = y;
+            decimal dezdiff = numericUpDown_umessof.Value + 100;
+            if (dezdiff <= numericUpDown_umessof.Maximum) numericUpDown_umessof.Value = dezdiff;
         }
 
         private void NumericUpDown_umessver_ValueChanged(object sender, EventArgs e)
@@ -883,38 +883,38 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void Button_umessver_minus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessver.Value - 1;
-            if (y >= numericUpDown_umessver.Minimum) numericUpDown_umessver.Value = y;
+            decimal dezdiff = numericUpDown_umessver.Value - 1;
+            if (dezdiff >= numericUpDown_umessver.Minimum) numericUpDown_umessver.Value = dezdiff;
         }
 
         private void Button_umessver_minus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessver.Value - 10;
-            if (y >= numericUpDown_umessver.Minimum) numericUpDown_umessver.Value = y;
+            decimal dezdiff = numericUpDown_umessver.Value - 10;
+            if (dezdiff >= numericUpDown_umessver.Minimum) numericUpDown_umessver.Value = dezdiff;
         }
 
         private void Button_umessver_minus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessver.Value - 100;
-            if (y >= numericUpDown_umessver.Minimum) numericUpDown_umessver.Value = y;
+            decimal dezdiff = numericUpDown_umessver.Value - 100;
+            if (dezdiff >= numericUpDown_umessver.Minimum) numericUpDown_umessver.Value = dezdiff;
         }
 
         private void Button_umessver_minus1000_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessver.Value - 1000;
-            if (y >= numericUpDown_umessver.Minimum) numericUpDown_umessver.Value = y;
+            decimal dezdiff = numericUpDown_umessver.Value - 1000;
+            if (dezdiff >= numericUpDown_umessver.Minimum) numericUpDown_umessver.Value = dezdiff;
         }
 
         private void Button_umessver_plus1_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessver.Value + 1;
-            if (y <= numericUpDown_umessver.Maximum) numericUpDown_umessver.Value = y;
+            decimal dezdiff = numericUpDown_umessver.Value + 1;
+            if (dezdiff <= numericUpDown_umessver.Maximum) numericUpDown_umessver.Value = dezdiff;
         }
 
         private void Button_umessver_plus10_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessver.Value + 10;
-            if (y <= numericUpDown_umessver.Maximum) numericUpDown_umessver.Value = y;
+            decimal dezdiff = numericUpDown_umessver.Value + 10;
+            if (dezdiff <= numericUpDown_umessver.Maximum) numericUpDown_umessver.Value = dezdiff;
         }
 
         /// <summary>
@@ -923,8 +923,8 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         /// </summary>
         private void Button_umessver_plus100_Click(object sender, EventArgs e)
         {
-            decimal y = numericUpDown_umessver.Value + 100;
-            if (y <= numericUpDown_umessver.Maximum) numericUpDown_umessver.Value = y;
+            decimal dezdiff = numericUpDown_umessver.Value + 100;
+            if (dezdiff <= numericUpDown_umessver.Maximum) numericUpDown_umessver.Value = dezdiff;
         }
     }
 }
