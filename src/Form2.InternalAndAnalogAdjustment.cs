@@ -43,7 +43,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             // Enter (char 13) commits typed text and allows the readback. Any other key clears the
             // flag. This keeps a readback from overwriting digits while the operator is still
             // typing, until ValueChanged sets the flag again.
-            if (e.KeyChar == (char)13) iiof_abfragen = true;
+            if (e.KeyChar == 13) iiof_abfragen = true;
             else iiof_abfragen = false;
         }
         private void Button_iiof_minus1_Click(object sender, EventArgs e)
@@ -126,7 +126,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         /// </summary>
         private void NumericUpDown_iiver_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13) iiver_abfragen = true;
+            if (e.KeyChar == 13) iiver_abfragen = true;
             else iiver_abfragen = false;
         }
         private void Button_iiver_minus1_Click(object sender, EventArgs e)
@@ -219,7 +219,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         {
             // Enter enables the readback for uafof. Any other key holds it back while the entry is
             // being typed.
-            if (e.KeyChar == (char)13) uafof_abfragen = true;
+            if (e.KeyChar == 13) uafof_abfragen = true;
             else uafof_abfragen = false;
         }
         /// <summary>
@@ -314,7 +314,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         private void NumericUpDown_uafver_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only Enter keeps the readback for uafver. Other keys defer it.
-            if (e.KeyChar == (char)13) uafver_abfragen = true;
+            if (e.KeyChar == 13) uafver_abfragen = true;
             else uafver_abfragen = false;
         }
         /// <summary>
@@ -401,7 +401,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         private void NumericUpDown_idafof_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter allows the idafof readback. Other keys suspend it during typing.
-            if (e.KeyChar == (char)13) idafof_abfragen = true;
+            if (e.KeyChar == 13) idafof_abfragen = true;
             else idafof_abfragen = false;
         }
         /// <summary>
@@ -490,7 +490,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         private void NumericUpDown_idafver_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter allows the idafver readback. Other keys suspend it.
-            if (e.KeyChar == (char)13) idafver_abfragen = true;
+            if (e.KeyChar == 13) idafver_abfragen = true;
             else idafver_abfragen = false;
         }
         /// <summary>
@@ -578,7 +578,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         private void NumericUpDown_isafof_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter allows the isafof readback. Other keys suspend it.
-            if (e.KeyChar == (char)13) isafof_abfragen = true;
+            if (e.KeyChar == 13) isafof_abfragen = true;
             else isafof_abfragen = false;
         }
         /// <summary>
@@ -668,7 +668,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         private void NumericUpDown_isafver_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter allows the isafver readback. Other keys suspend it.
-            if (e.KeyChar == (char)13) isafver_abfragen = true;
+            if (e.KeyChar == 13) isafver_abfragen = true;
             else isafver_abfragen = false;
         }
         /// <summary>
@@ -756,7 +756,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         private void NumericUpDown_pafof_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter allows the pafof readback. Other keys suspend it.
-            if (e.KeyChar == (char)13) pafof_abfragen = true;
+            if (e.KeyChar == 13) pafof_abfragen = true;
             else pafof_abfragen = false;
         }
         /// <summary>
@@ -845,7 +845,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         private void NumericUpDown_pafver_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter allows the pafver readback. Other keys suspend it.
-            if (e.KeyChar == (char)13) pafver_abfragen = true;
+            if (e.KeyChar == 13) pafver_abfragen = true;
             else pafver_abfragen = false;
         }
         /// <summary>
@@ -933,7 +933,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         private void NumericUpDown_uiafof_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter allows the uiafof readback. Other keys suspend it.
-            if (e.KeyChar == (char)13) uiafof_abfragen = true;
+            if (e.KeyChar == 13) uiafof_abfragen = true;
             else uiafof_abfragen = false;
         }
         /// <summary>
@@ -1022,7 +1022,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         private void NumericUpDown_uiafver_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter allows the uiafver readback. Other keys suspend it.
-            if (e.KeyChar == (char)13) uiafver_abfragen = true;
+            if (e.KeyChar == 13) uiafver_abfragen = true;
             else uiafver_abfragen = false;
         }
         /// <summary>
@@ -1110,7 +1110,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         private void NumericUpDown_iiafof_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter allows the iiafof readback. Other keys suspend it.
-            if (e.KeyChar == (char)13) iiafof_abfragen = true;
+            if (e.KeyChar == 13) iiafof_abfragen = true;
             else iiafof_abfragen = false;
         }
         /// <summary>
@@ -1200,7 +1200,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         {
             // Enter allows the iiafver readback. Other keys suspend it until the value is
             // committed.
-            if (e.KeyChar == (char)13) iiafver_abfragen = true;
+            if (e.KeyChar == 13) iiafver_abfragen = true;
             else iiafver_abfragen = false;
         }
     }

@@ -74,8 +74,8 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             // A call handed over just before the port was closed (Eichdaten, Beenden) finds
             // nothing to read.
             if (!serialPort1.IsOpen) return;
-            string[] s_array= new string[100000];
-            char[] ch=new char[1000];
+            string[] s_array;
+            char[] ch;
             try
             {
                 s += serialPort1.ReadExisting();

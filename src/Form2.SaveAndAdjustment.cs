@@ -130,7 +130,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
         {
             // Only Enter (character 13) sets the query flag. Any other key clears it, so typing
             // digits leaves the flag false until the value is committed or Enter is pressed.
-            if (e.KeyChar == (char)(13)) uof_abfragen = true;
+            if (e.KeyChar == 13) uof_abfragen = true;
             else uof_abfragen = false;
         }
 
@@ -189,7 +189,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_uver_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) uver_abfragen = true;
+            if (e.KeyChar == 13) uver_abfragen = true;
             else uver_abfragen = false;
         }
 
@@ -256,7 +256,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_umof_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) umof_abfragen = true;
+            if (e.KeyChar == 13) umof_abfragen = true;
             else umof_abfragen = false;
         }
 
@@ -305,7 +305,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_umver_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) umver_abfragen = true;
+            if (e.KeyChar == 13) umver_abfragen = true;
             else umver_abfragen = false;
         }
 
@@ -374,7 +374,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_idof_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) idof_abfragen = true;
+            if (e.KeyChar == 13) idof_abfragen = true;
             else idof_abfragen = false;
         }
 
@@ -430,7 +430,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_idver_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) idver_abfragen = true;
+            if (e.KeyChar == 13) idver_abfragen = true;
             else idver_abfragen = false;
         }
 
@@ -492,7 +492,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_isof_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) isof_abfragen = true;
+            if (e.KeyChar == 13) isof_abfragen = true;
             else isof_abfragen = false;
         }
 
@@ -541,7 +541,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_isver_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) isver_abfragen = true;
+            if (e.KeyChar == 13) isver_abfragen = true;
             else isver_abfragen = false;
         }
 
@@ -603,7 +603,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_pof_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) pof_abfragen = true;
+            if (e.KeyChar == 13) pof_abfragen = true;
             else pof_abfragen = false;
         }
 
@@ -652,7 +652,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_pver_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) pver_abfragen = true;
+            if (e.KeyChar == 13) pver_abfragen = true;
             else pver_abfragen = false;
         }
 
@@ -715,7 +715,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_uiof_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) uiof_abfragen = true;
+            if (e.KeyChar == 13) uiof_abfragen = true;
             else uiof_abfragen = false;
         }
 
@@ -765,7 +765,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_uiver_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) uiver_abfragen = true;
+            if (e.KeyChar == 13) uiver_abfragen = true;
             else uiver_abfragen = false;
         }
 
@@ -827,7 +827,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_umessof_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) umessof_abfragen = true;
+            if (e.KeyChar == 13) umessof_abfragen = true;
             else umessof_abfragen = false;
         }
 
@@ -877,7 +877,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
 
         private void NumericUpDown_umessver_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)(13)) umessver_abfragen = true;
+            if (e.KeyChar == 13) umessver_abfragen = true;
             else umessver_abfragen = false;
         }
 
