@@ -1,12 +1,10 @@
 using System;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace Abgleichsoftware_Labornetzgeraete_V6x
 {
     public partial class Form2 : Form
     {
-        // Strom Innenmesswiderstand 
         private void Button_umessver_plus1000_Click(object sender, EventArgs e)
         {
             // The target is checked before it is assigned because NumericUpDown throws
@@ -21,6 +19,7 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                 numericUpDown_umessver.Value = dezdiff;
             }
         }
+        // Strom Innenmesswiderstand
         /// <summary>
         /// Offset for the internal current. Every route to a new value goes through this handler,
         /// whether a step button, the spin arrows or a committed entry. So each accepted change

@@ -917,10 +917,6 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             if (dezdiff <= numericUpDown_umessver.Maximum) numericUpDown_umessver.Value = dezdiff;
         }
 
-        /// <summary>
-        /// The umessver plus steps stop at 100, so this control has no plus 1000 step, while minus
-        /// 1000 exists.
-        /// </summary>
         private void Button_umessver_plus100_Click(object sender, EventArgs e)
         {
             decimal dezdiff = numericUpDown_umessver.Value + 100;
