@@ -717,10 +717,10 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
                 GlobalRef.baudrate = serialPort1.BaudRate;
                 GlobalRef.com_port = serialPort1.PortName;
                 serialPort1.Close();
-                Form2 Form2 = new Form2();
-                AddOwnedForm(Form2);
-                Form2.ShowDialog();
-                Form2.Dispose();
+                Form2 form2 = new Form2();
+                AddOwnedForm(form2);
+                form2.ShowDialog();
+                form2.Dispose();
                 // Reopened with the stored values after the dialog closes, because the dialog may
                 // have changed GlobalRef.com_port or GlobalRef.baudrate.
                 serialPort1.PortName = GlobalRef.com_port;
@@ -764,10 +764,10 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             GlobalRef.islg_filg_vorhanden = false;              //Schwingneigung Lastregelschleife, Dach Schwingneigung Filterregelschleife
 
             GlobalRef.vorschau = true;
-            Form2 Form2 = new Form2();
-            AddOwnedForm(Form2);
-            Form2.ShowDialog();
-            Form2.Dispose();
+            Form2 form2 = new Form2();
+            AddOwnedForm(form2);
+            form2.ShowDialog();
+            form2.Dispose();
         }
     }
 }
