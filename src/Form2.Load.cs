@@ -133,8 +133,6 @@ namespace Abgleichsoftware_Labornetzgeraete_V6x
             uiver_abfragen = true;
             iiof_abfragen = true;
             iiver_abfragen = true;
-            uiof_abfragen = true;
-            uiver_abfragen = true;
             fu_abfragen = false;
             ulin_abfragen = false;
             uvg_abfragen = false;
